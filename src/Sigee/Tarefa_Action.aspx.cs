@@ -1,5 +1,13 @@
 using System;
+using System.Collections.Generic;
 using System.Configuration;
+using System.Globalization;
+using System.IO;
+using System.Text;
+using System.Text.RegularExpressions;
+using System.Web;
+using System.Web.Services;
+using System.Web.UI.WebControls;
 using MySqlConnector;
 
 namespace Sigee
@@ -13,8 +21,40 @@ namespace Sigee
             return conexao;
         }
 
+        // Código da tarefa do endereço (?id=N): null num formulário novo, 0 num id que não é número.
+        private int? CodTarefa
+        {
+            get
+            {
+                string id = Request.QueryString["id"];
+                if (string.IsNullOrEmpty(id))
+                    return null;
+                int codTarefa;
+                int.TryParse(id, out codTarefa);
+                return codTarefa;
+            }
+        }
+
+        // Pasta dos anexos da tarefa, uma por tarefa dentro da pasta do Web.config.
+        private static string PastaAnexos(int codTarefa)
+        {
+            return ConfigurationManager.AppSettings["PastaAnexos"] + codTarefa + "/";
+        }
+
+        private void MostrarAviso(string aviso)
+        {
+            lblAviso.Text = aviso;
+            pnlAviso.Visible = true;
+        }
+
+        private static string FormatarDataHora(object valor)
+        {
+            return valor == DBNull.Value ? "" : ((DateTime)valor).ToString("dd/MM/yyyy HH:mm");
+        }
+
         protected void Page_Load(object sender, EventArgs e)
         {
+            pnlAviso.Visible = false;
             if (!IsPostBack)
             {
                 multiview.SetActiveView(view);
@@ -32,7 +72,74 @@ namespace Sigee
                     ddlCliente.DataSource = leitor;
                     ddlCliente.DataBind();
                 }
+
+                if (CodTarefa == null)
+                    hfCodFunc.Value = Convert.ToString(Session["CodFunc"]);
+                else
+                    CarregarTarefa();
             }
+        }
+
+        private void CarregarTarefa()
+        {
+            using (var conexao = AbrirConexao())
+            using (var comando = new MySqlCommand("SELECT * FROM tarefa WHERE CodTarefa = @codTarefa", conexao))
+            {
+                comando.Parameters.AddWithValue("@codTarefa", CodTarefa);
+                using (var leitor = comando.ExecuteReader())
+                {
+                    if (!leitor.Read())
+                    {
+                        MostrarAviso("Tarefa não encontrada.");
+                        return;
+                    }
+                    DateTime dataHora = (DateTime)leitor["DataHora"];
+                    txtDescricao.Text = leitor["Descricao"].ToString();
+                    ddlCliente.SelectedValue = leitor["CodCli"].ToString();
+                    ddlTarefaAtiva.SelectedValue = Convert.ToInt32(leitor["Ativa"]).ToString();
+                    txtDataCadastro.Text = dataHora.ToString("dd/MM/yyyy");
+                    ddlHora.SelectedValue = dataHora.ToString("HH");
+                    ddlMinuto.SelectedValue = dataHora.ToString("mm");
+                    txtDataHoraCheckIn.Text = FormatarDataHora(leitor["DataHoraCheckIn"]);
+                    txtDatataHoraChekout.Text = FormatarDataHora(leitor["DataHoraCheckOut"]);
+                    txtObservacao.Text = leitor["Observacao"].ToString();
+                    txtEmail.Text = leitor["Email"].ToString();
+                    hfCodFunc.Value = leitor["CodFunc"].ToString();
+                }
+
+                comando.CommandText = "SELECT CodDespesaKm, QtdKm FROM despesa_km WHERE CodTarefa = @codTarefa";
+                using (var leitor = comando.ExecuteReader())
+                {
+                    if (leitor.Read())
+                    {
+                        hfCodDepesaKm.Value = leitor["CodDespesaKm"].ToString();
+                        hfQtdKm.Value = leitor.GetDecimal(1).ToString(CultureInfo.InvariantCulture);
+                    }
+                }
+            }
+        }
+
+        // Anexos da tarefa salva: um link para cada arquivo e uma imagem para cada foto.
+        protected void Page_PreRender(object sender, EventArgs e)
+        {
+            var links = new StringBuilder();
+            if (CodTarefa != null && Directory.Exists(Server.MapPath(PastaAnexos(CodTarefa.Value))))
+            {
+                foreach (string arquivo in Directory.GetFiles(Server.MapPath(PastaAnexos(CodTarefa.Value))))
+                {
+                    string nome = Path.GetFileName(arquivo);
+                    string url = ResolveUrl(PastaAnexos(CodTarefa.Value) + HttpUtility.UrlPathEncode(nome));
+                    links.Append("<a href=\"" + url + "\">" + HttpUtility.HtmlEncode(nome) + "</a><br />");
+                    if (Regex.IsMatch(nome, @"\.(jpg|jpeg|png|gif)$", RegexOptions.IgnoreCase))
+                        panelFotos.Controls.Add(new Image { ImageUrl = url });
+                }
+            }
+            literal.Text = links.ToString();
+        }
+
+        private bool LerData(out DateTime data)
+        {
+            return DateTime.TryParseExact(txtDataCadastro.Text, "dd/MM/yyyy", null, DateTimeStyles.None, out data);
         }
 
         protected void txtDataCadastro_TextChanged(object sender, EventArgs e)
@@ -41,6 +148,70 @@ namespace Sigee
 
         protected void btnSalvar_Click(object sender, EventArgs e)
         {
+            DateTime dataHora;
+            if (txtDescricao.Text.Trim() == "")
+            {
+                MostrarAviso("Informe a descrição da tarefa.");
+                return;
+            }
+            if (ddlCliente.SelectedValue == "0")
+            {
+                MostrarAviso("Selecione o cliente.");
+                return;
+            }
+            if (!LerData(out dataHora))
+            {
+                MostrarAviso("Informe a data da tarefa no formato dd/mm/aaaa.");
+                return;
+            }
+            dataHora = dataHora.AddHours(int.Parse(ddlHora.SelectedValue)).AddMinutes(int.Parse(ddlMinuto.SelectedValue));
+
+            int codTarefa;
+            using (var conexao = AbrirConexao())
+            {
+                var comando = new MySqlCommand(CodTarefa == null
+                    ? "INSERT INTO tarefa (CodCli, CodFunc, Descricao, Ativa, DataHora, Observacao, Email) " +
+                      "VALUES (@codCli, @codFunc, @descricao, @ativa, @dataHora, @observacao, @email)"
+                    : "UPDATE tarefa SET CodCli = @codCli, CodFunc = @codFunc, Descricao = @descricao, Ativa = @ativa, " +
+                      "DataHora = @dataHora, Observacao = @observacao, Email = @email WHERE CodTarefa = @codTarefa", conexao);
+                comando.Parameters.AddWithValue("@codCli", ddlCliente.SelectedValue);
+                comando.Parameters.AddWithValue("@codFunc", hfCodFunc.Value == "" ? null : hfCodFunc.Value);
+                comando.Parameters.AddWithValue("@descricao", txtDescricao.Text.Trim());
+                comando.Parameters.AddWithValue("@ativa", ddlTarefaAtiva.SelectedValue);
+                comando.Parameters.AddWithValue("@dataHora", dataHora);
+                comando.Parameters.AddWithValue("@observacao", txtObservacao.Text);
+                comando.Parameters.AddWithValue("@email", txtEmail.Text);
+                comando.Parameters.AddWithValue("@codTarefa", CodTarefa);
+                comando.ExecuteNonQuery();
+                codTarefa = CodTarefa ?? (int)comando.LastInsertedId;
+
+                // Km do trajeto que o script calculou (com ponto, cultura invariante).
+                decimal km;
+                if (decimal.TryParse(hfQtdKm.Value, NumberStyles.Number, CultureInfo.InvariantCulture, out km) && km > 0)
+                {
+                    comando = new MySqlCommand(hfCodDepesaKm.Value == ""
+                        ? "INSERT INTO despesa_km (CodTarefa, QtdKm) VALUES (@codTarefa, @km)"
+                        : "UPDATE despesa_km SET QtdKm = @km WHERE CodDespesaKm = @codDespesaKm", conexao);
+                    comando.Parameters.AddWithValue("@codTarefa", codTarefa);
+                    comando.Parameters.AddWithValue("@km", km);
+                    comando.Parameters.AddWithValue("@codDespesaKm", hfCodDepesaKm.Value);
+                    comando.ExecuteNonQuery();
+                    if (hfCodDepesaKm.Value == "")
+                        hfCodDepesaKm.Value = comando.LastInsertedId.ToString();
+                }
+            }
+
+            if (fileUpload.HasFile)
+            {
+                string pasta = Server.MapPath(PastaAnexos(codTarefa));
+                Directory.CreateDirectory(pasta);
+                fileUpload.SaveAs(Path.Combine(pasta, Path.GetFileName(fileUpload.FileName)));
+            }
+
+            if (CodTarefa == null)
+                Response.Redirect("Tarefa_Action.aspx?id=" + codTarefa);
+            else
+                MostrarAviso("Tarefa salva.");
         }
 
         protected void btnExcluir_Click(object sender, EventArgs e)
@@ -49,6 +220,29 @@ namespace Sigee
 
         protected void btnGerarOS_Click(object sender, EventArgs e)
         {
+        }
+
+        // Trajeto da tarefa, ponto a ponto, para o script da página; "0" em codFunc ou codCli: sem esse filtro.
+        [WebMethod]
+        public static List<object> CarregarTrajeto(string codFunc, string codTarefa, string codCli)
+        {
+            var pontos = new List<object>();
+            using (var conexao = AbrirConexao())
+            using (var comando = new MySqlCommand(
+                "SELECT p.Latitude, p.Longitude FROM tarefa_trajeto p JOIN tarefa t ON t.CodTarefa = p.CodTarefa " +
+                "WHERE p.CodTarefa = @codTarefa AND (@codFunc = '0' OR t.CodFunc = @codFunc) " +
+                "AND (@codCli = '0' OR t.CodCli = @codCli) ORDER BY p.Sequencia", conexao))
+            {
+                comando.Parameters.AddWithValue("@codTarefa", codTarefa);
+                comando.Parameters.AddWithValue("@codFunc", codFunc);
+                comando.Parameters.AddWithValue("@codCli", codCli);
+                using (var leitor = comando.ExecuteReader())
+                {
+                    while (leitor.Read())
+                        pontos.Add(new { Latitude = leitor.GetDouble(0), Longitude = leitor.GetDouble(1) });
+                }
+            }
+            return pontos;
         }
     }
 }

@@ -66,6 +66,22 @@ static class Site
         return navegador.PostAsync(endereco, formulario);
     }
 
+    // Um cliente novo e uma tarefa dele, do funcionário 7, com check-in e check-out.
+    public static (int CodTarefa, string Cliente) SemearTarefa()
+    {
+        string cliente = "Cliente " + Guid.NewGuid().ToString("N");
+        object? codCli = Consultar("INSERT INTO cliente (Nome) VALUES (@p0); SELECT LAST_INSERT_ID()", cliente);
+        int codTarefa = Convert.ToInt32(Consultar(
+            "INSERT INTO tarefa (CodCli, CodFunc, Descricao, Ativa, DataHora, DataHoraCheckIn, DataHoraCheckOut, Observacao, Email) " +
+            "VALUES (@p0, 7, 'Trocar o quadro de energia', 0, '2026-12-10 14:35', '2026-12-10 14:50', '2026-12-10 16:05', " +
+            "'Levar escada', 'obra@cliente.com.br'); SELECT LAST_INSERT_ID()", codCli));
+        return (codTarefa, cliente);
+    }
+
+    // A pasta de anexos de uma tarefa no site deste repositório (src/Sigee/Anexos/N).
+    public static string PastaAnexos(int codTarefa) =>
+        Path.GetFullPath(Path.Combine(AppContext.BaseDirectory, "../../../../../src/Sigee/Anexos", codTarefa.ToString()));
+
     public static object? Consultar(string sql, params object?[] valores)
     {
         using var conexao = new MySqlConnection(Conexao);
