@@ -137,13 +137,19 @@ namespace Sigee
             literal.Text = links.ToString();
         }
 
+        // Lê a data da tarefa (dd/MM/yyyy); avisa quando ela não é válida.
         private bool LerData(out DateTime data)
         {
-            return DateTime.TryParseExact(txtDataCadastro.Text, "dd/MM/yyyy", null, DateTimeStyles.None, out data);
+            if (DateTime.TryParseExact(txtDataCadastro.Text, "dd/MM/yyyy", null, DateTimeStyles.None, out data))
+                return true;
+            MostrarAviso("Informe a data da tarefa no formato dd/mm/aaaa.");
+            return false;
         }
 
         protected void txtDataCadastro_TextChanged(object sender, EventArgs e)
         {
+            DateTime data;
+            LerData(out data);
         }
 
         protected void btnSalvar_Click(object sender, EventArgs e)
@@ -160,10 +166,7 @@ namespace Sigee
                 return;
             }
             if (!LerData(out dataHora))
-            {
-                MostrarAviso("Informe a data da tarefa no formato dd/mm/aaaa.");
                 return;
-            }
             dataHora = dataHora.AddHours(int.Parse(ddlHora.SelectedValue)).AddMinutes(int.Parse(ddlMinuto.SelectedValue));
 
             int codTarefa;
@@ -216,10 +219,63 @@ namespace Sigee
 
         protected void btnExcluir_Click(object sender, EventArgs e)
         {
+            if (CodTarefa == null)
+            {
+                MostrarAviso("Não há tarefa salva para excluir.");
+                return;
+            }
+            // O trajeto e a despesa de km vão junto com a tarefa (ON DELETE CASCADE).
+            using (var conexao = AbrirConexao())
+            using (var comando = new MySqlCommand("DELETE FROM tarefa WHERE CodTarefa = @codTarefa", conexao))
+            {
+                comando.Parameters.AddWithValue("@codTarefa", CodTarefa);
+                comando.ExecuteNonQuery();
+            }
+            string pasta = Server.MapPath(PastaAnexos(CodTarefa.Value));
+            if (Directory.Exists(pasta))
+                Directory.Delete(pasta, true);
+            Response.Redirect("Tarefa_Action.aspx");
         }
 
+        // Ordem de serviço da tarefa salva, baixada como texto.
         protected void btnGerarOS_Click(object sender, EventArgs e)
         {
+            if (CodTarefa == null)
+            {
+                MostrarAviso("Salve a tarefa antes de gerar a O. S.");
+                return;
+            }
+            var os = new StringBuilder();
+            using (var conexao = AbrirConexao())
+            using (var comando = new MySqlCommand(
+                "SELECT t.*, c.Nome, d.QtdKm FROM tarefa t JOIN cliente c ON c.CodCli = t.CodCli " +
+                "LEFT JOIN despesa_km d ON d.CodTarefa = t.CodTarefa WHERE t.CodTarefa = @codTarefa", conexao))
+            {
+                comando.Parameters.AddWithValue("@codTarefa", CodTarefa);
+                using (var leitor = comando.ExecuteReader())
+                {
+                    if (!leitor.Read())
+                    {
+                        MostrarAviso("Tarefa não encontrada.");
+                        return;
+                    }
+                    os.AppendLine("ORDEM DE SERVIÇO Nº " + leitor["CodTarefa"]);
+                    os.AppendLine();
+                    os.AppendLine("Cliente: " + leitor["Nome"]);
+                    os.AppendLine("Descrição: " + leitor["Descricao"]);
+                    os.AppendLine("Data e hora: " + FormatarDataHora(leitor["DataHora"]));
+                    os.AppendLine("Check-in: " + FormatarDataHora(leitor["DataHoraCheckIn"]));
+                    os.AppendLine("Check-out: " + FormatarDataHora(leitor["DataHoraCheckOut"]));
+                    os.AppendLine("Km: " + leitor["QtdKm"]);
+                    os.AppendLine("Observações: " + leitor["Observacao"]);
+                    os.AppendLine("E-mail: " + leitor["Email"]);
+                }
+            }
+            Response.Clear();
+            Response.ContentType = "text/plain";
+            Response.AddHeader("Content-Disposition", "attachment; filename=OS_" + CodTarefa + ".txt");
+            Response.Write(os.ToString());
+            Response.End();
         }
 
         // Trajeto da tarefa, ponto a ponto, para o script da página; "0" em codFunc ou codCli: sem esse filtro.

@@ -114,4 +114,61 @@ public class TarefaTests
         Assert.Equal(0, (await Trajeto("8", "0")).GetArrayLength());
         Assert.Equal(0, (await Trajeto("7", "999999999")).GetArrayLength());
     }
+
+    [Fact]
+    public async Task ExcluirTarefaApagaTrajetoKmEAnexosEAbreFormularioNovoMasSemIdAvisa()
+    {
+        var (codTarefa, _) = Site.SemearTarefa();
+        Site.Consultar("INSERT INTO tarefa_trajeto VALUES (@p0, 1, -23.55, -46.63); INSERT INTO despesa_km (CodTarefa, QtdKm) VALUES (@p0, 3)", codTarefa);
+        Directory.CreateDirectory(Site.PastaAnexos(codTarefa));
+        File.WriteAllText(Path.Combine(Site.PastaAnexos(codTarefa), "nota.txt"), "nota");
+        string endereco = "Tarefa_Action.aspx?id=" + codTarefa;
+
+        var resposta = await Site.Postar(navegador, endereco, await Site.Abrir(navegador, endereco), new() { [P + "btnExcluir"] = "Excluir" });
+
+        Assert.Equal(HttpStatusCode.Found, resposta.StatusCode);
+        Assert.Equal(0L, Convert.ToInt64(Site.Consultar("SELECT (SELECT COUNT(*) FROM tarefa WHERE CodTarefa = @p0) + " +
+            "(SELECT COUNT(*) FROM tarefa_trajeto WHERE CodTarefa = @p0) + (SELECT COUNT(*) FROM despesa_km WHERE CodTarefa = @p0)", codTarefa)));
+        Assert.False(Directory.Exists(Site.PastaAnexos(codTarefa)));
+        string novo = await Site.Abrir(navegador, resposta.Headers.Location!.ToString());
+        Assert.Equal("", Site.Campos(novo)[P + "txtDescricao"]);
+        Assert.Contains("var idTarefa = '';", novo);
+
+        var semId = await Site.Postar(navegador, "Tarefa_Action.aspx", novo, new() { [P + "btnExcluir"] = "Excluir" });
+        Assert.Contains("Não há tarefa salva para excluir.", await semId.Content.ReadAsStringAsync());
+    }
+
+    [Fact]
+    public async Task MudarDataAvisaQuandoInvalidaENaoDepoisDeUmaValida()
+    {
+        string pagina = await Site.Abrir(navegador, "Tarefa_Action.aspx");
+        async Task<string> MudarData(string data) => pagina = await (await Site.Postar(navegador, "Tarefa_Action.aspx", pagina,
+            new() { [P + "txtDataCadastro"] = data, ["__EVENTTARGET"] = P + "txtDataCadastro" })).Content.ReadAsStringAsync();
+
+        Assert.Contains("Informe a data da tarefa no formato dd/mm/aaaa.", await MudarData("31/02/2026"));
+        Assert.DoesNotContain("pnlAviso", await MudarData("28/02/2026"));
+    }
+
+    [Fact]
+    public async Task GerarOSBaixaOTextoDaTarefaMasSemIdAvisa()
+    {
+        var (codTarefa, cliente) = Site.SemearTarefa();
+        Site.Consultar("INSERT INTO despesa_km (CodTarefa, QtdKm) VALUES (@p0, 12.5)", codTarefa);
+        string endereco = "Tarefa_Action.aspx?id=" + codTarefa;
+
+        var resposta = await Site.Postar(navegador, endereco, await Site.Abrir(navegador, endereco), new() { [P + "btnGerarOS"] = "Gerar O. S." });
+
+        var anexo = resposta.Content.Headers.ContentDisposition!;
+        Assert.Equal(("attachment", $"OS_{codTarefa}.txt"), (anexo.DispositionType, anexo.FileName));
+        string os = await resposta.Content.ReadAsStringAsync();
+        Assert.StartsWith("ORDEM DE SERVIÇO Nº " + codTarefa, os);
+        Assert.Contains("Cliente: " + cliente, os);
+        Assert.Contains("Descrição: Trocar o quadro de energia", os);
+        Assert.Contains("Km: 12,5", os);
+        Assert.DoesNotContain("<", os);
+
+        string novo = await Site.Abrir(navegador, "Tarefa_Action.aspx");
+        var semId = await Site.Postar(navegador, "Tarefa_Action.aspx", novo, new() { [P + "btnGerarOS"] = "Gerar O. S." });
+        Assert.Contains("Salve a tarefa antes de gerar a O. S.", await semId.Content.ReadAsStringAsync());
+    }
 }
