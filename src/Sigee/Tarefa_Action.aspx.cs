@@ -123,12 +123,13 @@ namespace Sigee
         protected void Page_PreRender(object sender, EventArgs e)
         {
             var links = new StringBuilder();
-            if (CodTarefa != null && Directory.Exists(Server.MapPath(PastaAnexos(CodTarefa.Value))))
+            string pasta = CodTarefa == null ? null : PastaAnexos(CodTarefa.Value);
+            if (pasta != null && Directory.Exists(Server.MapPath(pasta)))
             {
-                foreach (string arquivo in Directory.GetFiles(Server.MapPath(PastaAnexos(CodTarefa.Value))))
+                foreach (string arquivo in Directory.GetFiles(Server.MapPath(pasta)))
                 {
                     string nome = Path.GetFileName(arquivo);
-                    string url = ResolveUrl(PastaAnexos(CodTarefa.Value) + HttpUtility.UrlPathEncode(nome));
+                    string url = ResolveUrl(pasta + HttpUtility.UrlPathEncode(nome));
                     links.Append("<a href=\"" + url + "\">" + HttpUtility.HtmlEncode(nome) + "</a><br />");
                     if (Regex.IsMatch(nome, @"\.(jpg|jpeg|png|gif)$", RegexOptions.IgnoreCase))
                         panelFotos.Controls.Add(new Image { ImageUrl = url });
