@@ -168,6 +168,12 @@ namespace Sigee
             }
             if (!LerData(out dataHora))
                 return;
+            // Os anexos ficam numa pasta que o site serve: só imagens e documentos, nada que o servidor execute.
+            if (fileUpload.HasFile && !Regex.IsMatch(fileUpload.FileName, @"\.(jpg|jpeg|png|gif|pdf|txt|doc|docx|xls|xlsx)$", RegexOptions.IgnoreCase))
+            {
+                MostrarAviso("Anexe só imagens ou documentos (jpg, jpeg, png, gif, pdf, txt, doc, docx, xls, xlsx).");
+                return;
+            }
             dataHora = dataHora.AddHours(int.Parse(ddlHora.SelectedValue)).AddMinutes(int.Parse(ddlMinuto.SelectedValue));
 
             int codTarefa;
@@ -186,7 +192,11 @@ namespace Sigee
                 comando.Parameters.AddWithValue("@observacao", txtObservacao.Text);
                 comando.Parameters.AddWithValue("@email", txtEmail.Text);
                 comando.Parameters.AddWithValue("@codTarefa", CodTarefa);
-                comando.ExecuteNonQuery();
+                if (comando.ExecuteNonQuery() == 0)
+                {
+                    MostrarAviso("Tarefa não encontrada.");
+                    return;
+                }
                 codTarefa = CodTarefa ?? (int)comando.LastInsertedId;
 
                 // Km do trajeto que o script calculou (com ponto, cultura invariante).

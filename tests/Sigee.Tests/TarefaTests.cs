@@ -86,10 +86,22 @@ public class TarefaTests
         Assert.Contains($"<a href=\"/Anexos/{codTarefa}/relatorio.png\">", pagina);
         Assert.Contains($"<img src=\"/Anexos/{codTarefa}/relatorio.png\"", pagina);
 
+        var recusado = await Site.Postar(navegador, endereco, pagina, new() { [P + "btnSalvar"] = "Salvar" }, "relatorio.html", Encoding.ASCII.GetBytes("<p>ok</p>"));
+        Assert.Contains("Anexe só imagens ou documentos", await recusado.Content.ReadAsStringAsync());
+        Assert.False(File.Exists(Path.Combine(Site.PastaAnexos(codTarefa), "relatorio.html")));
+
         await Site.Postar(navegador, endereco, pagina, new() { [P + "hfQtdKm"] = "25.0", [P + "btnSalvar"] = "Salvar" });
 
         Assert.Equal(1L, Site.Consultar("SELECT COUNT(*) FROM despesa_km WHERE CodTarefa = @p0", codTarefa));
         Assert.Equal(25.0m, Site.Consultar("SELECT QtdKm FROM despesa_km WHERE CodTarefa = @p0", codTarefa));
+
+        const string sumida = "Tarefa_Action.aspx?id=999999999";
+        var naoSalva = await Site.Postar(navegador, sumida, await Site.Abrir(navegador, sumida), new()
+        {
+            [P + "txtDescricao"] = "Trocar o quadro", [P + "ddlCliente"] = Site.Campos(pagina)[P + "ddlCliente"],
+            [P + "txtDataCadastro"] = "11/12/2026", [P + "btnSalvar"] = "Salvar",
+        });
+        Assert.Contains("Tarefa não encontrada.", await naoSalva.Content.ReadAsStringAsync());
     }
 
     [Fact]
