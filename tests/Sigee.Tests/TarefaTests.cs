@@ -6,7 +6,7 @@ namespace Sigee.Tests;
 
 public class TarefaTests
 {
-    const string P = Site.Prefixo;
+    const string Prefixo = Site.Prefixo;
     readonly HttpClient navegador = Site.NovoNavegador();
 
     [Fact]
@@ -20,15 +20,15 @@ public class TarefaTests
         string pagina = await Site.Abrir(navegador, "Tarefa_Action.aspx?id=" + codTarefa);
 
         var campos = Site.Campos(pagina);
-        Assert.Equal("Trocar o quadro de energia", campos[P + "txtDescricao"]);
-        Assert.Equal(cliente, Site.Opcoes(pagina, "ddlCliente").Single(opcao => opcao.Valor == campos[P + "ddlCliente"]).Texto);
-        Assert.Equal("0", campos[P + "ddlTarefaAtiva"]);
-        Assert.Equal("10/12/2026", campos[P + "txtDataCadastro"]);
-        Assert.Equal(("14", "35"), (campos[P + "ddlHora"], campos[P + "ddlMinuto"]));
+        Assert.Equal("Trocar o quadro de energia", campos[Prefixo + "txtDescricao"]);
+        Assert.Equal(cliente, Site.Opcoes(pagina, "ddlCliente").Single(opcao => opcao.Valor == campos[Prefixo + "ddlCliente"]).Texto);
+        Assert.Equal("0", campos[Prefixo + "ddlTarefaAtiva"]);
+        Assert.Equal("10/12/2026", campos[Prefixo + "txtDataCadastro"]);
+        Assert.Equal(("14", "35"), (campos[Prefixo + "ddlHora"], campos[Prefixo + "ddlMinuto"]));
         Assert.Contains("value=\"10/12/2026 14:50\"", pagina);
         Assert.Contains("value=\"10/12/2026 16:05\"", pagina);
-        Assert.Equal(("Levar escada", "obra@cliente.com.br"), (campos[P + "txtObservacao"], campos[P + "txtEmail"]));
-        Assert.Equal(("7", codDespesaKm!.ToString(), "12.5"), (campos[P + "hfCodFunc"], campos[P + "hfCodDepesaKm"], campos[P + "hfQtdKm"]));
+        Assert.Equal(("Levar escada", "obra@cliente.com.br"), (campos[Prefixo + "txtObservacao"], campos[Prefixo + "txtEmail"]));
+        Assert.Equal(("7", codDespesaKm!.ToString(), "12.5"), (campos[Prefixo + "hfCodFunc"], campos[Prefixo + "hfCodDepesaKm"], campos[Prefixo + "hfQtdKm"]));
         Assert.Contains($"<img src=\"/Anexos/{codTarefa}/foto.jpg\"", pagina);
 
         Assert.Contains("Tarefa não encontrada.", await Site.Abrir(navegador, "Tarefa_Action.aspx?id=999999999"));
@@ -42,14 +42,14 @@ public class TarefaTests
         string marca = Guid.NewGuid().ToString("N");
         var dados = new Dictionary<string, string>
         {
-            [P + "txtDescricao"] = "Instalar tomadas", [P + "txtObservacao"] = marca,
-            [P + "ddlCliente"] = Site.Opcoes(pagina, "ddlCliente").Single(opcao => opcao.Texto == cliente).Valor,
-            [P + "txtDataCadastro"] = "11/12/2026", [P + "ddlHora"] = "09", [P + "ddlMinuto"] = "05", [P + "btnSalvar"] = "Salvar",
+            [Prefixo + "txtDescricao"] = "Instalar tomadas", [Prefixo + "txtObservacao"] = marca,
+            [Prefixo + "ddlCliente"] = Site.Opcoes(pagina, "ddlCliente").Single(opcao => opcao.Texto == cliente).Valor,
+            [Prefixo + "txtDataCadastro"] = "11/12/2026", [Prefixo + "ddlHora"] = "09", [Prefixo + "ddlMinuto"] = "05", [Prefixo + "btnSalvar"] = "Salvar",
         };
 
         foreach (var (campo, valor, aviso) in new[] {
-            (P + "txtDescricao", " ", "Informe a descrição"), (P + "ddlCliente", "0", "Selecione o cliente"),
-            (P + "txtDataCadastro", "31/02/2026", "Informe a data") })
+            (Prefixo + "txtDescricao", " ", "Informe a descrição"), (Prefixo + "ddlCliente", "0", "Selecione o cliente"),
+            (Prefixo + "txtDataCadastro", "31/02/2026", "Informe a data") })
         {
             var recusada = await Site.Postar(navegador, "Tarefa_Action.aspx", pagina, new(dados) { [campo] = valor });
             Assert.Contains(aviso, await recusada.Content.ReadAsStringAsync());
@@ -74,8 +74,8 @@ public class TarefaTests
 
         var resposta = await Site.Postar(navegador, endereco, pagina, new()
         {
-            [P + "txtDescricao"] = "Trocar o quadro e os disjuntores", [P + "ddlTarefaAtiva"] = "1",
-            [P + "hfQtdKm"] = "23.4", [P + "btnSalvar"] = "Salvar",
+            [Prefixo + "txtDescricao"] = "Trocar o quadro e os disjuntores", [Prefixo + "ddlTarefaAtiva"] = "1",
+            [Prefixo + "hfQtdKm"] = "23.4", [Prefixo + "btnSalvar"] = "Salvar",
         }, "relatorio.png", Encoding.ASCII.GetBytes("png"));
         pagina = await resposta.Content.ReadAsStringAsync();
         Assert.Contains("Tarefa salva.", pagina);
@@ -86,11 +86,11 @@ public class TarefaTests
         Assert.Contains($"<a href=\"/Anexos/{codTarefa}/relatorio.png\">", pagina);
         Assert.Contains($"<img src=\"/Anexos/{codTarefa}/relatorio.png\"", pagina);
 
-        var recusado = await Site.Postar(navegador, endereco, pagina, new() { [P + "btnSalvar"] = "Salvar" }, "relatorio.html", Encoding.ASCII.GetBytes("<p>ok</p>"));
+        var recusado = await Site.Postar(navegador, endereco, pagina, new() { [Prefixo + "btnSalvar"] = "Salvar" }, "relatorio.html", Encoding.ASCII.GetBytes("<p>ok</p>"));
         Assert.Contains("Anexe só imagens ou documentos", await recusado.Content.ReadAsStringAsync());
         Assert.False(File.Exists(Path.Combine(Site.PastaAnexos(codTarefa), "relatorio.html")));
 
-        await Site.Postar(navegador, endereco, pagina, new() { [P + "hfQtdKm"] = "25.0", [P + "btnSalvar"] = "Salvar" });
+        await Site.Postar(navegador, endereco, pagina, new() { [Prefixo + "hfQtdKm"] = "25.0", [Prefixo + "btnSalvar"] = "Salvar" });
 
         Assert.Equal(1L, Site.Consultar("SELECT COUNT(*) FROM despesa_km WHERE CodTarefa = @p0", codTarefa));
         Assert.Equal(25.0m, Site.Consultar("SELECT QtdKm FROM despesa_km WHERE CodTarefa = @p0", codTarefa));
@@ -98,8 +98,8 @@ public class TarefaTests
         const string sumida = "Tarefa_Action.aspx?id=999999999";
         var naoSalva = await Site.Postar(navegador, sumida, await Site.Abrir(navegador, sumida), new()
         {
-            [P + "txtDescricao"] = "Trocar o quadro", [P + "ddlCliente"] = Site.Campos(pagina)[P + "ddlCliente"],
-            [P + "txtDataCadastro"] = "11/12/2026", [P + "btnSalvar"] = "Salvar",
+            [Prefixo + "txtDescricao"] = "Trocar o quadro", [Prefixo + "ddlCliente"] = Site.Campos(pagina)[Prefixo + "ddlCliente"],
+            [Prefixo + "txtDataCadastro"] = "11/12/2026", [Prefixo + "btnSalvar"] = "Salvar",
         });
         Assert.Contains("Tarefa não encontrada.", await naoSalva.Content.ReadAsStringAsync());
     }
@@ -136,17 +136,17 @@ public class TarefaTests
         File.WriteAllText(Path.Combine(Site.PastaAnexos(codTarefa), "nota.txt"), "nota");
         string endereco = "Tarefa_Action.aspx?id=" + codTarefa;
 
-        var resposta = await Site.Postar(navegador, endereco, await Site.Abrir(navegador, endereco), new() { [P + "btnExcluir"] = "Excluir" });
+        var resposta = await Site.Postar(navegador, endereco, await Site.Abrir(navegador, endereco), new() { [Prefixo + "btnExcluir"] = "Excluir" });
 
         Assert.Equal(HttpStatusCode.Found, resposta.StatusCode);
         Assert.Equal(0L, Convert.ToInt64(Site.Consultar("SELECT (SELECT COUNT(*) FROM tarefa WHERE CodTarefa = @p0) + " +
             "(SELECT COUNT(*) FROM tarefa_trajeto WHERE CodTarefa = @p0) + (SELECT COUNT(*) FROM despesa_km WHERE CodTarefa = @p0)", codTarefa)));
         Assert.False(Directory.Exists(Site.PastaAnexos(codTarefa)));
         string novo = await Site.Abrir(navegador, resposta.Headers.Location!.ToString());
-        Assert.Equal("", Site.Campos(novo)[P + "txtDescricao"]);
+        Assert.Equal("", Site.Campos(novo)[Prefixo + "txtDescricao"]);
         Assert.Contains("var idTarefa = '';", novo);
 
-        var semId = await Site.Postar(navegador, "Tarefa_Action.aspx", novo, new() { [P + "btnExcluir"] = "Excluir" });
+        var semId = await Site.Postar(navegador, "Tarefa_Action.aspx", novo, new() { [Prefixo + "btnExcluir"] = "Excluir" });
         Assert.Contains("Não há tarefa salva para excluir.", await semId.Content.ReadAsStringAsync());
     }
 
@@ -155,7 +155,7 @@ public class TarefaTests
     {
         string pagina = await Site.Abrir(navegador, "Tarefa_Action.aspx");
         async Task<string> MudarData(string data) => pagina = await (await Site.Postar(navegador, "Tarefa_Action.aspx", pagina,
-            new() { [P + "txtDataCadastro"] = data, ["__EVENTTARGET"] = P + "txtDataCadastro" })).Content.ReadAsStringAsync();
+            new() { [Prefixo + "txtDataCadastro"] = data, ["__EVENTTARGET"] = Prefixo + "txtDataCadastro" })).Content.ReadAsStringAsync();
 
         Assert.Contains("Informe a data da tarefa no formato dd/mm/aaaa.", await MudarData("31/02/2026"));
         Assert.DoesNotContain("pnlAviso", await MudarData("28/02/2026"));
@@ -168,7 +168,7 @@ public class TarefaTests
         Site.Consultar("INSERT INTO despesa_km (CodTarefa, QtdKm) VALUES (@p0, 12.5)", codTarefa);
         string endereco = "Tarefa_Action.aspx?id=" + codTarefa;
 
-        var resposta = await Site.Postar(navegador, endereco, await Site.Abrir(navegador, endereco), new() { [P + "btnGerarOS"] = "Gerar O. S." });
+        var resposta = await Site.Postar(navegador, endereco, await Site.Abrir(navegador, endereco), new() { [Prefixo + "btnGerarOS"] = "Gerar O. S." });
 
         var anexo = resposta.Content.Headers.ContentDisposition!;
         Assert.Equal(("attachment", $"OS_{codTarefa}.txt"), (anexo.DispositionType, anexo.FileName));
@@ -180,7 +180,7 @@ public class TarefaTests
         Assert.DoesNotContain("<", os);
 
         string novo = await Site.Abrir(navegador, "Tarefa_Action.aspx");
-        var semId = await Site.Postar(navegador, "Tarefa_Action.aspx", novo, new() { [P + "btnGerarOS"] = "Gerar O. S." });
+        var semId = await Site.Postar(navegador, "Tarefa_Action.aspx", novo, new() { [Prefixo + "btnGerarOS"] = "Gerar O. S." });
         Assert.Contains("Salve a tarefa antes de gerar a O. S.", await semId.Content.ReadAsStringAsync());
     }
 }
